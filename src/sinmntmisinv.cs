@@ -1430,7 +1430,7 @@ namespace sinmntmisinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinmntmisinv : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("sinmntmisinv : PreProcess2()", "ILBO0012", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
         }
@@ -1442,7 +1442,7 @@ namespace sinmntmisinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinmntmisinv : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("sinmntmisinv : PreProcess2()", "ILBO0012", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
         }
@@ -1530,7 +1530,7 @@ namespace sinmntmisinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinmntmisinv : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("sinmntmisinv : PreProcess3()", "ILBO0013", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
         }
@@ -1542,7 +1542,7 @@ namespace sinmntmisinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinmntmisinv : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("sinmntmisinv : PreProcess3()", "ILBO0013", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
         }

@@ -1768,8 +1768,8 @@ namespace sinmntmisinv_ {
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
-                                + "PreProcess1()",
-                                  "ILBO0011",
+                                + "PreProcess2()",
+                                  "ILBO0012",
                                   exc.Message);
                 throw new System.Exception(exc.Message, exc);
             }
@@ -1781,8 +1781,8 @@ namespace sinmntmisinv_ {
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
-                                + "PreProcess1()",
-                                  "ILBO0011",
+                                + "PreProcess2()",
+                                  "ILBO0012",
                                   exc.Message);
                 throw new System.Exception(exc.Message, exc);
             }
@@ -1883,8 +1883,8 @@ namespace sinmntmisinv_ {
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
-                                + "PreProcess1()",
-                                  "ILBO0011",
+                                + "PreProcess3()",
+                                  "ILBO0013",
                                   exc.Message);
                 throw new System.Exception(exc.Message, exc);
             }
@@ -1897,8 +1897,8 @@ namespace sinmntmisinv_ {
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
-                                + "PreProcess1()",
-                                  "ILBO0011",
+                                + "PreProcess3()",
+                                  "ILBO0013",
                                   exc.Message);
                 throw new System.Exception(exc.Message, exc);
             }

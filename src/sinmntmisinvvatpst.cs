@@ -1427,7 +1427,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
 		}
 		catch(Exception e)
 		{
-			FillMessageObject("sinmntmisinvvatpst : PreProcess1()","ILBO0011",e.Message);
+			FillMessageObject("sinmntmisinvvatpst : PreProcess2()","ILBO0012",e.Message);
 			throw new Exception(e.Message,e);
 		}
 	}
@@ -1440,7 +1440,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
 		}
 		catch(Exception e)
 		{
-			FillMessageObject("sinmntmisinvvatpst : PreProcess1()","ILBO0011",e.Message);
+			FillMessageObject("sinmntmisinvvatpst : PreProcess2()","ILBO0012",e.Message);
 			throw new Exception(e.Message,e);
 		}
 	}
@@ -1534,7 +1534,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
 		}
 		catch(Exception e)
 		{
-			FillMessageObject("sinmntmisinvvatpst : PreProcess1()","ILBO0011",e.Message);
+			FillMessageObject("sinmntmisinvvatpst : PreProcess3()","ILBO0013",e.Message);
 			throw new Exception(e.Message,e);
 		}
 	}
@@ -1547,7 +1547,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
 		}
 		catch(Exception e)
 		{
-			FillMessageObject("sinmntmisinvvatpst : PreProcess1()","ILBO0011",e.Message);
+			FillMessageObject("sinmntmisinvvatpst : PreProcess3()","ILBO0013",e.Message);
 			throw new Exception(e.Message,e);
 		}
 	}
