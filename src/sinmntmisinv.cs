@@ -117,12 +117,11 @@ namespace sinmntmisinv_
         {
             try
             {
-                long nReturn = 1;
                 #region If needed
                 //Data Item which is used to populate Grid/List/Tile/Drop-Down 
                 //can be in Multiple Instances. This must return no. of instances.
                 #endregion
-                return nReturn;
+                return 1;
             }
 
 
@@ -798,12 +797,11 @@ namespace sinmntmisinv_
         {
             try
             {
-                long nReturn = 1;
                 //Data Item which is used to populate Grid/List/Tile/Drop-Down 
                 //can be in Multiple Instances. This must return no. of instances.
 
 
-                return nReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -815,12 +813,11 @@ namespace sinmntmisinv_
         {
             try
             {
-                long nReturn = 1;
                 //Data Item which is used to populate Grid/List/Tile/Drop-Down 
                 //can be in Multiple Instances. This must return no. of instances.
 
 
-                return nReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -837,12 +834,11 @@ namespace sinmntmisinv_
         {
             try
             {
-                long nReturn = 1;
                 //Data Item which is used to populate Grid/List/Tile/Drop-Down 
                 //can be in Multiple Instances. This must return no. of instances.
 
 
-                return nReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -854,12 +850,11 @@ namespace sinmntmisinv_
         {
             try
             {
-                long nReturn = 1;
                 //Data Item which is used to populate Grid/List/Tile/Drop-Down 
                 //can be in Multiple Instances. This must return no. of instances.
 
 
-                return nReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -871,12 +866,11 @@ namespace sinmntmisinv_
         {
             try
             {
-                long nReturn = 1;
                 //Data Item which is used to populate Grid/List/Tile/Drop-Down 
                 //can be in Multiple Instances. This must return no. of instances.
 
 
-                return nReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -888,12 +882,11 @@ namespace sinmntmisinv_
         {
             try
             {
-                long nReturn = 1;
                 //Data Item which is used to populate Grid/List/Tile/Drop-Down 
                 //can be in Multiple Instances. This must return no. of instances.
 
 
-                return nReturn;
+                return 1;
             }
             catch (Exception ex)
             {

@@ -22,9 +22,7 @@ namespace sinmntmisinv_ {
 		/// </summary>
 		public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID) {
 			try {
-				Ramco.VW.RT.Web.Controls.IControl objCntrl = null;
-				
-				return objCntrl;
+				return null;
 				
 				
 			}
@@ -45,8 +43,7 @@ namespace sinmntmisinv_ {
 		/// </summary>
 		public string GetDataItem(string sLinkID, string sDataItemName, long nInstance) {
 			try {
-				string sValue = "";
-				return sValue;
+				return "";
 				
 			}
 			catch (Exception exc) {
@@ -85,8 +82,7 @@ namespace sinmntmisinv_ {
 		/// </summary>
 		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable) {
 			try {
-				Ramco.VW.RT.Web.Controls.IGlobalVariable objGV = null;
-				return objGV;
+				return null;
 				
 			}
 			catch (Exception exc) {
@@ -116,9 +112,7 @@ namespace sinmntmisinv_ {
 		/// </summary>
 		public long GetDataItemInstances(string sLinkID, string sDataItemName) {
 			try {
-				long nInstance = 1;
-				
-				return nInstance;
+				return 1;
 			}
 			catch (Exception exc) {
 				FillMessageObject("ep_ui_prf" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
@@ -222,8 +216,7 @@ namespace sinmntmisinv_ {
 		/// </summary>
 		public object GetContextValue(string sContextName) {
 			try {
-				object objVal=true;
-				return objVal;
+				return true;
 				
 			}
 			catch (Exception exc) {
@@ -626,8 +619,7 @@ namespace sinmntmisinv_ {
             ref System.Collections.Generic.Dictionary<string, object> htContextItems,
             ref string sControlID) {
             try {
-                Ramco.VW.RT.Web.Controls.IControl objCntrl = null;
-                return objCntrl;
+                return null;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -643,8 +635,7 @@ namespace sinmntmisinv_ {
              ref System.Collections.Hashtable htContextItems,
              ref string sControlID) {
             try {
-                Ramco.VW.RT.Web.Controls.IControl objCntrl = null;
-                return objCntrl;
+                return null;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -660,8 +651,7 @@ namespace sinmntmisinv_ {
             ref System.Collections.Generic.Dictionary<string, object> htContextItems,
             ref string sControlID) {
             try {
-                Ramco.VW.RT.Web.Controls.IControl objCntrl = null;
-                return objCntrl;
+                return null;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -677,8 +667,7 @@ namespace sinmntmisinv_ {
             ref System.Collections.Hashtable htContextItems,
             ref string sControlID) {
             try {
-                Ramco.VW.RT.Web.Controls.IControl objCntrl = null;
-                return objCntrl;
+                return null;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -695,8 +684,7 @@ namespace sinmntmisinv_ {
             ref string sControlID,
             ref System.Exception exx) {
             try {
-                Ramco.VW.RT.Web.Controls.IControl objCntrl = null;
-                return objCntrl;
+                return null;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -713,8 +701,7 @@ namespace sinmntmisinv_ {
             ref string sControlID,
             ref System.Exception exx) {
             try {
-                Ramco.VW.RT.Web.Controls.IControl objCntrl = null;
-                return objCntrl;
+                return null;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -735,8 +722,7 @@ namespace sinmntmisinv_ {
             ref string sDataItemName,
             ref long nInstance, ref System.Collections.Generic.Dictionary<string, object> htContextItems) {
             try {
-                string sValue = "";
-                return sValue;
+                return "";
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -755,8 +741,7 @@ namespace sinmntmisinv_ {
               ref long nInstance,
               ref System.Collections.Hashtable htContextItems) {
             try {
-                string sValue = "";
-                return sValue;
+                return "";
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -775,8 +760,7 @@ namespace sinmntmisinv_ {
             ref long nInstance,
             ref System.Collections.Generic.Dictionary<string, object> htContextItems) {
             try {
-                string sValue = "";
-                return sValue;
+                return "";
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -795,8 +779,7 @@ namespace sinmntmisinv_ {
             ref long nInstance,
             ref System.Collections.Hashtable htContextItems) {
             try {
-                string sValue = "";
-                return sValue;
+                return "";
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -816,8 +799,7 @@ namespace sinmntmisinv_ {
             ref System.Collections.Generic.Dictionary<string, object> htContextItems,
             ref System.Exception exx) {
             try {
-                string sValue = "";
-                return sValue;
+                return "";
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -837,8 +819,7 @@ namespace sinmntmisinv_ {
              ref System.Collections.Hashtable htContextItems,
              ref System.Exception exx) {
             try {
-                string sValue = "";
-                return sValue;
+                return "";
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -861,8 +842,7 @@ namespace sinmntmisinv_ {
             ref string sDataItemName,
             ref System.Collections.Generic.Dictionary<string, object> htContextItems) {
             try {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                  + " : "
@@ -879,8 +859,7 @@ namespace sinmntmisinv_ {
            ref string sDataItemName,
            ref System.Collections.Hashtable htContextItems) {
             try {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                  + " : "
@@ -897,8 +876,7 @@ namespace sinmntmisinv_ {
             ref string sDataItemName,
             ref System.Collections.Generic.Dictionary<string, object> htContextItems) {
             try {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                  + " : "
@@ -915,8 +893,7 @@ namespace sinmntmisinv_ {
             ref string sDataItemName,
             ref System.Collections.Hashtable htContextItems) {
             try {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                  + " : "
@@ -934,8 +911,7 @@ namespace sinmntmisinv_ {
             ref System.Collections.Generic.Dictionary<string, object> htContextItems,
             ref System.Exception exx) {
             try {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                  + " : "
@@ -953,8 +929,7 @@ namespace sinmntmisinv_ {
               ref System.Collections.Hashtable htContextItems,
               ref System.Exception exx) {
             try {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                  + " : "
@@ -1106,8 +1081,7 @@ namespace sinmntmisinv_ {
             ref string sVariable,
             ref System.Collections.Generic.Dictionary<string, object> htContextItems) {
             try {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable objGV = null;
-                return objGV;
+                return null;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -1122,8 +1096,7 @@ namespace sinmntmisinv_ {
              ref string sVariable,
              ref System.Collections.Hashtable htContextItems) {
             try {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable objGV = null;
-                return objGV;
+                return null;
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -1968,8 +1941,7 @@ namespace sinmntmisinv_ {
             ref string sContextName,
             ref System.Collections.Generic.Dictionary<string, object> htContextItems) {
             try {
-                object objVal = null;
-                return objVal;
+                return null;
 
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
@@ -1985,8 +1957,7 @@ namespace sinmntmisinv_ {
             ref string sContextName,
             ref System.Collections.Hashtable htContextItems) {
             try {
-                object objVal = null;
-                return objVal;
+                return null;
 
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
@@ -2002,8 +1973,7 @@ namespace sinmntmisinv_ {
             ref string sContextName,
             ref System.Collections.Generic.Dictionary<string, object> htContextItems) {
             try {
-                object objVal = null;
-                return objVal;
+                return null;
 
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
@@ -2019,8 +1989,7 @@ namespace sinmntmisinv_ {
              ref string sContextName,
              ref System.Collections.Hashtable htContextItems) {
             try {
-                object objVal = null;
-                return objVal;
+                return null;
 
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
@@ -2037,8 +2006,7 @@ namespace sinmntmisinv_ {
             ref System.Collections.Generic.Dictionary<string, object> htContextItems,
             ref System.Exception ex) {
             try {
-                object objVal = null;
-                return objVal;
+                return null;
 
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
@@ -2055,8 +2023,7 @@ namespace sinmntmisinv_ {
             ref System.Collections.Hashtable htContextItems,
             ref System.Exception ex) {
             try {
-                object objVal = null;
-                return objVal;
+                return null;
 
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
@@ -2361,8 +2328,7 @@ namespace sinmntmisinv_ {
         /// </summary>
         public string GetDisplayURL_Start(ref string sTabName) {
             try {
-                string sURL = "";
-                return sURL;
+                return "";
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -2376,8 +2342,7 @@ namespace sinmntmisinv_ {
 
         public string GetDisplayURL_End(ref string sTabName) {
             try {
-                string sURL = "";
-                return sURL;
+                return "";
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -2393,8 +2358,7 @@ namespace sinmntmisinv_ {
            ref string sTabName,
            ref System.Exception ex) {
             try {
-                string sURL = "";
-                return sURL;
+                return "";
             } catch (System.Exception exc) {
                 FillMessageObject("sinmntmisinvvatcal"
                                 + " : "
@@ -2494,25 +2458,19 @@ namespace sinmntmisinv_ {
 			System.AsyncCallback cb,
 			Ramco.VW.RT.State.VWRequestState reqState,
 			ref System.Collections.Generic.Dictionary<string, object> htContextItems) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 
 		public bool BeginPerformTask_End(
 			System.AsyncCallback cb,
 			Ramco.VW.RT.State.VWRequestState reqState,
 			ref System.Collections.Generic.Dictionary<string, object> htContextItems) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 
 		public bool EndPerformTask_Start(
 			System.IAsyncResult ar) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 
 		/// <summary>
@@ -2527,9 +2485,7 @@ namespace sinmntmisinv_ {
 			ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler,
 			ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker,
 			ref bool bServiceResult) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 
 		public bool BeginPerformTask_After_Context(
@@ -2541,9 +2497,7 @@ namespace sinmntmisinv_ {
 			ref Ramco.VW.RT.Web.Core.IMessage IMsg,
 			ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler,
 			ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 
 		public bool BeginPerformTask_Before_ExecuteService(
@@ -2555,9 +2509,7 @@ namespace sinmntmisinv_ {
 			ref Ramco.VW.RT.Web.Core.IMessage IMsg,
 			ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler,
 			ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 	
 		public bool EndPerformTask_After_ExecuteService(System.IAsyncResult ar,
@@ -2568,9 +2520,7 @@ namespace sinmntmisinv_ {
 			ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler,
 			ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker,
 			ref bool bServiceResult) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 
 		/// <summary>
@@ -2580,9 +2530,7 @@ namespace sinmntmisinv_ {
 		public bool EndPerformTask_ErrHdlr(System.IAsyncResult ar,
 			ref System.Collections.Generic.Dictionary<string, object> htContextItems,
 			ref System.Exception ex) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 
 		public bool EndPerformTask_After_Context(System.IAsyncResult ar,
@@ -2592,9 +2540,7 @@ namespace sinmntmisinv_ {
 			ref Ramco.VW.RT.Web.Core.IMessage IMsg,
 			ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler,
 			ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 		
 		public bool BeginPerformTask_ErrHdlr(
@@ -2602,41 +2548,31 @@ namespace sinmntmisinv_ {
 			Ramco.VW.RT.State.VWRequestState reqState,
 			ref System.Collections.Generic.Dictionary<string, object> htContextItems,
 			ref System.Exception ex) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 		
 		public bool BeginExecuteService_Start(
 			System.AsyncCallback cb,
 			Ramco.VW.RT.State.VWRequestState reqState) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 
 		public bool EndExecuteService_End(
 			ref System.IAsyncResult ar) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 
 		public bool BeginExecuteService_ErrHdlr(
 			System.AsyncCallback cb,
 			Ramco.VW.RT.State.VWRequestState reqState,
 			ref System.Exception ex) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 
 		public bool EndExecuteService_ErrHdlr(
 			ref System.IAsyncResult ar,
 			ref System.Exception ex) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 
 		public bool BeginPerformTask_After_ExecuteService(
@@ -2649,9 +2585,7 @@ namespace sinmntmisinv_ {
 			ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler,
 			ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker,
 			ref bool bServiceResult) {
-			bool blnSuccess = true;
-
-			return blnSuccess;
+			return true;
 		}
 #endregion
 	}

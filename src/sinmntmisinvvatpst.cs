@@ -48,8 +48,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
 	{
 		try
 		{ 
-			string sDataValue="";
-			return sDataValue;
+			return "";
 		}
 		catch(Exception e)
 		{
@@ -267,8 +266,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
 			// GetContextValue answers a boxed true for every context name, including unknown or
 			// null names. The staged GetContextValue_* hooks return null instead, so the two paths
 			// give different defaults.
-			object value = true ;
-			return value ;
+			return true;
 		}
 		catch(Exception e)
 		{
@@ -738,8 +736,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
 	{
 		try
 		{ 
-			string sDataValue="";
-			return sDataValue;
+			return "";
 		}
 		catch(Exception e)
 		{
@@ -752,8 +749,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
 	{
 		try
 		{ 
-			string sDataValue="";
-			return sDataValue;
+			return "";
 		}
 		catch(Exception e)
 		{
@@ -766,8 +762,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
 	{
 		try
 		{ 
-			string sDataValue="";
-			return sDataValue;
+			return "";
 		}
 		catch(Exception e)
 		{
@@ -780,8 +775,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
 	{
 		try
 		{ 
-			string sDataValue="";
-			return sDataValue;
+			return "";
 		}
 		catch(Exception e)
 		{
@@ -794,8 +788,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
 	{
 		try
 		{ 
-			string sDataValue="";
-			return sDataValue;
+			return "";
 		}
 		catch(Exception e)
 		{
@@ -808,8 +801,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
 	{
 		try
 		{ 
-			string sDataValue="";
-			return sDataValue;
+			return "";
 		}
 		catch(Exception e)
 		{
@@ -824,9 +816,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
 		{
 			// The instance count is fixed at 1 whatever link or item is asked for, and the _End
 			// and _ErrHdlr stages keep the same count.
-			long ret;
-			ret=1;
-			return ret;
+			return 1;
 		}
 		catch(Exception e)
 		{
@@ -839,9 +829,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
   	{
 		try
 		{
-			long ret;
-			ret=1;
-			return ret;
+			return 1;
 		}
 		catch(Exception e)
 		{
@@ -854,9 +842,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
   	{
 		try
 		{
-			long ret;
-			ret=1;
-			return ret;
+			return 1;
 		}
 		catch(Exception e)
 		{
@@ -869,9 +855,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
   	{
 		try
 		{
-			long ret;
-			ret=1;
-			return ret;
+			return 1;
 		}
 		catch(Exception e)
 		{
@@ -884,9 +868,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
   	{
 		try
 		{
-			long ret;
-			ret=1;
-			return ret;
+			return 1;
 		}
 		catch(Exception e)
 		{
@@ -899,9 +881,7 @@ public class sinmntmisinvvatpst : IILBO, IContext,IIlboCallOut
   	{
 		try
 		{
-			long ret;
-			ret=1;
-			return ret;
+			return 1;
 		}
 		catch(Exception e)
 		{
